@@ -6,5 +6,5 @@ foreach(string height in args)
 	respown.Update();
 	global::UnityEngine.Vector3 position = respown.transform.position;
 	global::UnityEngine.Quaternion rotation = respown.transform.localRotation;
-	global::System.Console.WriteLine($"{height}: position ({position.x}, {position.y}, {position.z}), rotation ({rotation.x}, {rotation.y}, {rotation.z})");
+	global::System.Console.WriteLine($"{height}: position ({position.x}, {position.y}, {position.z}), rotation ({rotation.x}, {rotation.y}, {rotation.z}, {rotation.w})");
 }

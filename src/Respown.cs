@@ -28,9 +28,11 @@ public class Respown : global::UnityEngine.MonoBehaviour
 			global::UnityEngine.Quaternion rotationX = this.transform.localRotation;
 			rotationX.x = rotationXValue;
 			this.transform.localRotation = rotationX;
-			int rotationYValue = 90;
+			// y and w of a 90-degree turn about y.
+			float rotationYValue = 0.70710677f;
 			global::UnityEngine.Quaternion rotationY = this.transform.localRotation;
 			rotationY.y = rotationYValue;
+			rotationY.w = rotationYValue;
 			this.transform.localRotation = rotationY;
 			int rotationZValue = 0;
 			global::UnityEngine.Quaternion rotationZ = this.transform.localRotation;

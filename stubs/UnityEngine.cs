@@ -8,7 +8,7 @@ namespace UnityEngine
 	}
 	public struct Quaternion
 	{
-		public float x, y, z;
+		public float x, y, z, w;
 	}
 	public class Transform
 	{
